@@ -29,8 +29,15 @@ namespace UnityEngine
     public class Transform : Component
     {
         internal readonly List<Transform> children = new List<Transform>();
+        Transform parent;
 
-        public void SetParent(Transform parent) => parent.children.Add(this);
+        // Moves this transform from its old parent, if any, to the new one.
+        public void SetParent(Transform newParent)
+        {
+            parent?.children.Remove(this);
+            parent = newParent;
+            parent?.children.Add(this);
+        }
     }
 
     public sealed class GameObject
